@@ -1,0 +1,5 @@
+public class GameManager
+{
+    public static GameManager Instance = new();
+    public int LevelNumber;
+}
