@@ -16,7 +16,7 @@ public class LevelSelection : MonoBehaviour
     public Slider slider;
     [SerializeField]
     Text coinsTxt;
-    bool flag = true;
+    bool showAd = true;
     void Start()
     {
        
@@ -62,10 +62,10 @@ public class LevelSelection : MonoBehaviour
             slider.value = progress / 100;
             yield return new WaitForSeconds(0.03f);
             progress++;
-            // flag limits the interstitial to one showing, at 80%, per menu instance.
-            if (progress >= 80 && flag)
+            // showAd limits the interstitial to one showing, at 80%, per menu instance.
+            if (progress >= 80 && showAd)
             {
-                flag = false;
+                showAd = false;
                 SolbeRelAds.instance.ShowInterstitial();
             }
 
